@@ -1,0 +1,7 @@
+// The engine stand-in's UI text.
+namespace UnityEngine.UI;
+
+public class Text : Component
+{
+    public string text;
+}
