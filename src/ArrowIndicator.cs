@@ -34,7 +34,7 @@ public class ArrowIndicator : MonoBehaviour
 
     void ChangeMissionDirection()
     {            
-        Vector3 relativePosition = transform.position - target.position; //Разница между позицией цели и игрока
+        Vector3 relativePosition = player.position - target.position; //Разница между позицией цели и игрока
         missionDirection = Quaternion.LookRotation(relativePosition);            
         // Moves the look rotation's yaw component onto the screen axis, negated so the arrow turns
         // the opposite way.
